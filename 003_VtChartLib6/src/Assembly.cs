@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[assembly: ImportedFromTypeLib("VtChartLib6")]

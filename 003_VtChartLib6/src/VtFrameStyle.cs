@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VtChartLib6
+{
+	[Guid("A899E1A5-1032-11CF-8411-00AA0042CB33")]
+	public enum VtFrameStyle
+	{
+		VtFrameStyleNull,
+		VtFrameStyleSingleLine,
+		VtFrameStyleDoubleLine,
+		VtFrameStyleThickInner,
+		VtFrameStyleThickOuter
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VtChartLib6
+{
+	[Guid("A899E1B2-1032-11CF-8411-00AA0042CB33")]
+	public enum VtPictureMapType
+	{
+		VtPictureMapTypeActual,
+		VtPictureMapTypeFitted,
+		VtPictureMapTypeStretched,
+		VtPictureMapTypeTiled,
+		VtPictureMapTypeCropFitted,
+		VtPictureMapTypeHorizontalTile,
+		VtPictureMapTypeVerticalTile
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VtChartLib6
+{
+	[Guid("A899E1D1-1032-11CF-8411-00AA0042CB33")]
+	public enum VtPrintScaleType
+	{
+		VtPrintScaleTypeActual,
+		VtPrintScaleTypeFitted,
+		VtPrintScaleTypeStretched
+	}
+}
