@@ -69,7 +69,7 @@ namespace Tests.Web
         {
             var m = Regex.Match(Body, "<(span|textarea)[^>]*id=\"" + id + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
             if (m.Success)
-                return WebUtility.HtmlDecode(m.Groups[2].Value);
+                return WebUtility.HtmlDecode(m.Groups[2].Value).Trim();
             m = Regex.Match(Body, "<input[^>]*id=\"" + id + "\"[^>]*>");
             var v = Regex.Match(m.Value, "value=\"([^\"]*)\"");
             return m.Success ? WebUtility.HtmlDecode(v.Groups[1].Value) : null;
