@@ -316,12 +316,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.a = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Combine(this.a, value)));
+                this.safeODBCExecuteErrorHandler = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Combine(this.safeODBCExecuteErrorHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.a = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Remove(this.a, value)));
+                this.safeODBCExecuteErrorHandler = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Remove(this.safeODBCExecuteErrorHandler, value)));
             }
         }
         
@@ -330,12 +330,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.b = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Combine(this.b, value)));
+                this.odbcExecuteErrorHandler = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Combine(this.odbcExecuteErrorHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.b = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Remove(this.b, value)));
+                this.odbcExecuteErrorHandler = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Remove(this.odbcExecuteErrorHandler, value)));
             }
         }
         
@@ -344,12 +344,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.c = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Combine(this.c, value)));
+                this.safeBeforeReplaceHandler = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Combine(this.safeBeforeReplaceHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.c = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Remove(this.c, value)));
+                this.safeBeforeReplaceHandler = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Remove(this.safeBeforeReplaceHandler, value)));
             }
         }
         
@@ -358,12 +358,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.d = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Combine(this.d, value)));
+                this.beforeReplaceHandler = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Combine(this.beforeReplaceHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.d = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Remove(this.d, value)));
+                this.beforeReplaceHandler = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Remove(this.beforeReplaceHandler, value)));
             }
         }
         
@@ -372,12 +372,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.f = ((DF1Events_SafeFoundEventHandler)(Delegate.Combine(this.f, value)));
+                this.safeFoundHandler = ((DF1Events_SafeFoundEventHandler)(Delegate.Combine(this.safeFoundHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.f = ((DF1Events_SafeFoundEventHandler)(Delegate.Remove(this.f, value)));
+                this.safeFoundHandler = ((DF1Events_SafeFoundEventHandler)(Delegate.Remove(this.safeFoundHandler, value)));
             }
         }
         
@@ -386,12 +386,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.g = ((DF1Events_FoundEventHandler)(Delegate.Combine(this.g, value)));
+                this.foundHandler = ((DF1Events_FoundEventHandler)(Delegate.Combine(this.foundHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.g = ((DF1Events_FoundEventHandler)(Delegate.Remove(this.g, value)));
+                this.foundHandler = ((DF1Events_FoundEventHandler)(Delegate.Remove(this.foundHandler, value)));
             }
         }
         
@@ -400,12 +400,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.h = ((DF1Events_KeyUpEventHandler)(Delegate.Combine(this.h, value)));
+                this.keyUpHandler = ((DF1Events_KeyUpEventHandler)(Delegate.Combine(this.keyUpHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.h = ((DF1Events_KeyUpEventHandler)(Delegate.Remove(this.h, value)));
+                this.keyUpHandler = ((DF1Events_KeyUpEventHandler)(Delegate.Remove(this.keyUpHandler, value)));
             }
         }
         
@@ -414,12 +414,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.i = ((DF1Events_KeyDownEventHandler)(Delegate.Combine(this.i, value)));
+                this.keyDownHandler = ((DF1Events_KeyDownEventHandler)(Delegate.Combine(this.keyDownHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.i = ((DF1Events_KeyDownEventHandler)(Delegate.Remove(this.i, value)));
+                this.keyDownHandler = ((DF1Events_KeyDownEventHandler)(Delegate.Remove(this.keyDownHandler, value)));
             }
         }
         
@@ -428,12 +428,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.j = ((DF1Events_KeyPressEventHandler)(Delegate.Combine(this.j, value)));
+                this.keyPressHandler = ((DF1Events_KeyPressEventHandler)(Delegate.Combine(this.keyPressHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.j = ((DF1Events_KeyPressEventHandler)(Delegate.Remove(this.j, value)));
+                this.keyPressHandler = ((DF1Events_KeyPressEventHandler)(Delegate.Remove(this.keyPressHandler, value)));
             }
         }
         
@@ -442,12 +442,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.k = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Combine(this.k, value)));
+                this.safeValidationFailedHandler = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Combine(this.safeValidationFailedHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.k = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Remove(this.k, value)));
+                this.safeValidationFailedHandler = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Remove(this.safeValidationFailedHandler, value)));
             }
         }
         
@@ -456,12 +456,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.l = ((DF1Events_ValidationFailedEventHandler)(Delegate.Combine(this.l, value)));
+                this.validationFailedHandler = ((DF1Events_ValidationFailedEventHandler)(Delegate.Combine(this.validationFailedHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.l = ((DF1Events_ValidationFailedEventHandler)(Delegate.Remove(this.l, value)));
+                this.validationFailedHandler = ((DF1Events_ValidationFailedEventHandler)(Delegate.Remove(this.validationFailedHandler, value)));
             }
         }
         
@@ -470,12 +470,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.m = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Combine(this.m, value)));
+                this.objLostFocusHandler = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Combine(this.objLostFocusHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.m = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Remove(this.m, value)));
+                this.objLostFocusHandler = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Remove(this.objLostFocusHandler, value)));
             }
         }
         
@@ -484,12 +484,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.n = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Combine(this.n, value)));
+                this.objGotFocusHandler = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Combine(this.objGotFocusHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.n = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Remove(this.n, value)));
+                this.objGotFocusHandler = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Remove(this.objGotFocusHandler, value)));
             }
         }
         
@@ -498,12 +498,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.o = ((DF1Events_MouseMoveEventHandler)(Delegate.Combine(this.o, value)));
+                this.mouseMoveHandler = ((DF1Events_MouseMoveEventHandler)(Delegate.Combine(this.mouseMoveHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.o = ((DF1Events_MouseMoveEventHandler)(Delegate.Remove(this.o, value)));
+                this.mouseMoveHandler = ((DF1Events_MouseMoveEventHandler)(Delegate.Remove(this.mouseMoveHandler, value)));
             }
         }
         
@@ -512,12 +512,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.p = ((DF1Events_MouseUpEventHandler)(Delegate.Combine(this.p, value)));
+                this.mouseUpHandler = ((DF1Events_MouseUpEventHandler)(Delegate.Combine(this.mouseUpHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.p = ((DF1Events_MouseUpEventHandler)(Delegate.Remove(this.p, value)));
+                this.mouseUpHandler = ((DF1Events_MouseUpEventHandler)(Delegate.Remove(this.mouseUpHandler, value)));
             }
         }
         
@@ -526,12 +526,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.q = ((DF1Events_MouseDownEventHandler)(Delegate.Combine(this.q, value)));
+                this.mouseDownHandler = ((DF1Events_MouseDownEventHandler)(Delegate.Combine(this.mouseDownHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.q = ((DF1Events_MouseDownEventHandler)(Delegate.Remove(this.q, value)));
+                this.mouseDownHandler = ((DF1Events_MouseDownEventHandler)(Delegate.Remove(this.mouseDownHandler, value)));
             }
         }
         
@@ -540,12 +540,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.r = ((System.EventHandler)(Delegate.Combine(this.r, value)));
+                this.simpleEventHandler1 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler1, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.r = ((System.EventHandler)(Delegate.Remove(this.r, value)));
+                this.simpleEventHandler1 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler1, value)));
             }
         }
         
@@ -554,12 +554,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.s = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Combine(this.s, value)));
+                this.objValueChangedHandler = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Combine(this.objValueChangedHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.s = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Remove(this.s, value)));
+                this.objValueChangedHandler = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Remove(this.objValueChangedHandler, value)));
             }
         }
         
@@ -568,12 +568,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.t = ((DF1Events_RDblClickEventHandler)(Delegate.Combine(this.t, value)));
+                this.rDblClickHandler = ((DF1Events_RDblClickEventHandler)(Delegate.Combine(this.rDblClickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.t = ((DF1Events_RDblClickEventHandler)(Delegate.Remove(this.t, value)));
+                this.rDblClickHandler = ((DF1Events_RDblClickEventHandler)(Delegate.Remove(this.rDblClickHandler, value)));
             }
         }
         
@@ -582,12 +582,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.u = ((DF1Events_RClickEventHandler)(Delegate.Combine(this.u, value)));
+                this.rClickHandler = ((DF1Events_RClickEventHandler)(Delegate.Combine(this.rClickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.u = ((DF1Events_RClickEventHandler)(Delegate.Remove(this.u, value)));
+                this.rClickHandler = ((DF1Events_RClickEventHandler)(Delegate.Remove(this.rClickHandler, value)));
             }
         }
         
@@ -596,12 +596,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.v = ((DF1Events_ObjDblClickEventHandler)(Delegate.Combine(this.v, value)));
+                this.objDblClickHandler = ((DF1Events_ObjDblClickEventHandler)(Delegate.Combine(this.objDblClickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.v = ((DF1Events_ObjDblClickEventHandler)(Delegate.Remove(this.v, value)));
+                this.objDblClickHandler = ((DF1Events_ObjDblClickEventHandler)(Delegate.Remove(this.objDblClickHandler, value)));
             }
         }
         
@@ -610,12 +610,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.w = ((DF1Events_ObjClickEventHandler)(Delegate.Combine(this.w, value)));
+                this.objClickHandler = ((DF1Events_ObjClickEventHandler)(Delegate.Combine(this.objClickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.w = ((DF1Events_ObjClickEventHandler)(Delegate.Remove(this.w, value)));
+                this.objClickHandler = ((DF1Events_ObjClickEventHandler)(Delegate.Remove(this.objClickHandler, value)));
             }
         }
         
@@ -624,12 +624,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.z = ((System.EventHandler)(Delegate.Combine(this.z, value)));
+                this.simpleEventHandler2 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler2, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.z = ((System.EventHandler)(Delegate.Remove(this.z, value)));
+                this.simpleEventHandler2 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler2, value)));
             }
         }
         
@@ -638,12 +638,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.aa = ((System.EventHandler)(Delegate.Combine(this.aa, value)));
+                this.simpleEventHandler3 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler3, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.aa = ((System.EventHandler)(Delegate.Remove(this.aa, value)));
+                this.simpleEventHandler3 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler3, value)));
             }
         }
         
@@ -652,12 +652,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ab = ((System.EventHandler)(Delegate.Combine(this.ab, value)));
+                this.simpleEventHandler4 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler4, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ab = ((System.EventHandler)(Delegate.Remove(this.ab, value)));
+                this.simpleEventHandler4 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler4, value)));
             }
         }
         
@@ -666,12 +666,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ac = ((DF1Events_SafeEndEditEventHandler)(Delegate.Combine(this.ac, value)));
+                this.safeEndEditHandler = ((DF1Events_SafeEndEditEventHandler)(Delegate.Combine(this.safeEndEditHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ac = ((DF1Events_SafeEndEditEventHandler)(Delegate.Remove(this.ac, value)));
+                this.safeEndEditHandler = ((DF1Events_SafeEndEditEventHandler)(Delegate.Remove(this.safeEndEditHandler, value)));
             }
         }
         
@@ -680,12 +680,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ad = ((DF1Events_EndEditEventHandler)(Delegate.Combine(this.ad, value)));
+                this.endEditHandler = ((DF1Events_EndEditEventHandler)(Delegate.Combine(this.endEditHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ad = ((DF1Events_EndEditEventHandler)(Delegate.Remove(this.ad, value)));
+                this.endEditHandler = ((DF1Events_EndEditEventHandler)(Delegate.Remove(this.endEditHandler, value)));
             }
         }
         
@@ -694,12 +694,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ae = ((DF1Events_SafeStartEditEventHandler)(Delegate.Combine(this.ae, value)));
+                this.safeStartEditHandler = ((DF1Events_SafeStartEditEventHandler)(Delegate.Combine(this.safeStartEditHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ae = ((DF1Events_SafeStartEditEventHandler)(Delegate.Remove(this.ae, value)));
+                this.safeStartEditHandler = ((DF1Events_SafeStartEditEventHandler)(Delegate.Remove(this.safeStartEditHandler, value)));
             }
         }
         
@@ -708,12 +708,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.af = ((DF1Events_StartEditEventHandler)(Delegate.Combine(this.af, value)));
+                this.startEditHandler = ((DF1Events_StartEditEventHandler)(Delegate.Combine(this.startEditHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.af = ((DF1Events_StartEditEventHandler)(Delegate.Remove(this.af, value)));
+                this.startEditHandler = ((DF1Events_StartEditEventHandler)(Delegate.Remove(this.startEditHandler, value)));
             }
         }
         
@@ -722,12 +722,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ag = ((System.EventHandler)(Delegate.Combine(this.ag, value)));
+                this.simpleEventHandler5 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler5, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ag = ((System.EventHandler)(Delegate.Remove(this.ag, value)));
+                this.simpleEventHandler5 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler5, value)));
             }
         }
         
@@ -736,12 +736,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ah = ((System.EventHandler)(Delegate.Combine(this.ah, value)));
+                this.simpleEventHandler6 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler6, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ah = ((System.EventHandler)(Delegate.Remove(this.ah, value)));
+                this.simpleEventHandler6 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler6, value)));
             }
         }
         
@@ -750,12 +750,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ai = ((DF1Events_DblClickEventHandler)(Delegate.Combine(this.ai, value)));
+                this.dblClickHandler = ((DF1Events_DblClickEventHandler)(Delegate.Combine(this.dblClickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ai = ((DF1Events_DblClickEventHandler)(Delegate.Remove(this.ai, value)));
+                this.dblClickHandler = ((DF1Events_DblClickEventHandler)(Delegate.Remove(this.dblClickHandler, value)));
             }
         }
         
@@ -764,12 +764,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.aj = ((DF1Events_ClickEventHandler)(Delegate.Combine(this.aj, value)));
+                this.clickHandler = ((DF1Events_ClickEventHandler)(Delegate.Combine(this.clickHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.aj = ((DF1Events_ClickEventHandler)(Delegate.Remove(this.aj, value)));
+                this.clickHandler = ((DF1Events_ClickEventHandler)(Delegate.Remove(this.clickHandler, value)));
             }
         }
         #endregion

@@ -237,200 +237,200 @@ namespace AxTTF160 {
     }
     
     internal void RaiseOnSafeODBCExecuteError(object sender, DF1Events_SafeODBCExecuteErrorEvent e) {
-      if ((this.a != null)) {
-        this.a(sender, e);
+      if ((this.safeODBCExecuteErrorHandler != null)) {
+        this.safeODBCExecuteErrorHandler(sender, e);
       }
     }
     
     internal void RaiseOnODBCExecuteError(object sender, DF1Events_ODBCExecuteErrorEvent e) {
-      if ((this.b != null)) {
-        this.b(sender, e);
+      if ((this.odbcExecuteErrorHandler != null)) {
+        this.odbcExecuteErrorHandler(sender, e);
       }
     }
     
     internal void RaiseOnSafeBeforeReplace(object sender, DF1Events_SafeBeforeReplaceEvent e) {
-      if ((this.c != null)) {
-        this.c(sender, e);
+      if ((this.safeBeforeReplaceHandler != null)) {
+        this.safeBeforeReplaceHandler(sender, e);
       }
     }
     
     internal void RaiseOnBeforeReplace(object sender, DF1Events_BeforeReplaceEvent e) {
-      if ((this.d != null)) {
-        this.d(sender, e);
+      if ((this.beforeReplaceHandler != null)) {
+        this.beforeReplaceHandler(sender, e);
       }
     }
     
     internal void RaiseOnSafeFound(object sender, DF1Events_SafeFoundEvent e) {
-      if ((this.f != null)) {
-        this.f(sender, e);
+      if ((this.safeFoundHandler != null)) {
+        this.safeFoundHandler(sender, e);
       }
     }
     
     internal void RaiseOnFound(object sender, DF1Events_FoundEvent e) {
-      if ((this.g != null)) {
-        this.g(sender, e);
+      if ((this.foundHandler != null)) {
+        this.foundHandler(sender, e);
       }
     }
     
     internal void RaiseOnKeyUpEvent(object sender, DF1Events_KeyUpEvent e) {
-      if ((this.h != null)) {
-        this.h(sender, e);
+      if ((this.keyUpHandler != null)) {
+        this.keyUpHandler(sender, e);
       }
     }
     
     internal void RaiseOnKeyDownEvent(object sender, DF1Events_KeyDownEvent e) {
-      if ((this.i != null)) {
-        this.i(sender, e);
+      if ((this.keyDownHandler != null)) {
+        this.keyDownHandler(sender, e);
       }
     }
     
     internal void RaiseOnKeyPressEvent(object sender, DF1Events_KeyPressEvent e) {
-      if ((this.j != null)) {
-        this.j(sender, e);
+      if ((this.keyPressHandler != null)) {
+        this.keyPressHandler(sender, e);
       }
     }
     
     internal void RaiseOnSafeValidationFailed(object sender, DF1Events_SafeValidationFailedEvent e) {
-      if ((this.k != null)) {
-        this.k(sender, e);
+      if ((this.safeValidationFailedHandler != null)) {
+        this.safeValidationFailedHandler(sender, e);
       }
     }
     
     internal void RaiseOnValidationFailed(object sender, DF1Events_ValidationFailedEvent e) {
-      if ((this.l != null)) {
-        this.l(sender, e);
+      if ((this.validationFailedHandler != null)) {
+        this.validationFailedHandler(sender, e);
       }
     }
     
     internal void RaiseOnObjLostFocus(object sender, DF1Events_ObjLostFocusEvent e) {
-      if ((this.m != null)) {
-        this.m(sender, e);
+      if ((this.objLostFocusHandler != null)) {
+        this.objLostFocusHandler(sender, e);
       }
     }
     
     internal void RaiseOnObjGotFocus(object sender, DF1Events_ObjGotFocusEvent e) {
-      if ((this.n != null)) {
-        this.n(sender, e);
+      if ((this.objGotFocusHandler != null)) {
+        this.objGotFocusHandler(sender, e);
       }
     }
     
     internal void RaiseOnMouseMoveEvent(object sender, DF1Events_MouseMoveEvent e) {
-      if ((this.o != null)) {
-        this.o(sender, e);
+      if ((this.mouseMoveHandler != null)) {
+        this.mouseMoveHandler(sender, e);
       }
     }
     
     internal void RaiseOnMouseUpEvent(object sender, DF1Events_MouseUpEvent e) {
-      if ((this.p != null)) {
-        this.p(sender, e);
+      if ((this.mouseUpHandler != null)) {
+        this.mouseUpHandler(sender, e);
       }
     }
     
     internal void RaiseOnMouseDownEvent(object sender, DF1Events_MouseDownEvent e) {
-      if ((this.q != null)) {
-        this.q(sender, e);
+      if ((this.mouseDownHandler != null)) {
+        this.mouseDownHandler(sender, e);
       }
     }
     
     internal void RaiseOnModifiedEvent(object sender, System.EventArgs e) {
-      if ((this.r != null)) {
-        this.r(sender, e);
+      if ((this.simpleEventHandler1 != null)) {
+        this.simpleEventHandler1(sender, e);
       }
     }
     
     internal void RaiseOnObjValueChanged(object sender, DF1Events_ObjValueChangedEvent e) {
-      if ((this.s != null)) {
-        this.s(sender, e);
+      if ((this.objValueChangedHandler != null)) {
+        this.objValueChangedHandler(sender, e);
       }
     }
     
     internal void RaiseOnRDblClick(object sender, DF1Events_RDblClickEvent e) {
-      if ((this.t != null)) {
-        this.t(sender, e);
+      if ((this.rDblClickHandler != null)) {
+        this.rDblClickHandler(sender, e);
       }
     }
     
     internal void RaiseOnRClick(object sender, DF1Events_RClickEvent e) {
-      if ((this.u != null)) {
-        this.u(sender, e);
+      if ((this.rClickHandler != null)) {
+        this.rClickHandler(sender, e);
       }
     }
     
     internal void RaiseOnObjDblClick(object sender, DF1Events_ObjDblClickEvent e) {
-      if ((this.v != null)) {
-        this.v(sender, e);
+      if ((this.objDblClickHandler != null)) {
+        this.objDblClickHandler(sender, e);
       }
     }
     
     internal void RaiseOnObjClick(object sender, DF1Events_ObjClickEvent e) {
-      if ((this.w != null)) {
-        this.w(sender, e);
+      if ((this.objClickHandler != null)) {
+        this.objClickHandler(sender, e);
       }
     }
     
     internal void RaiseOnTopLeftChanged(object sender, System.EventArgs e) {
-      if ((this.z != null)) {
-        this.z(sender, e);
+      if ((this.simpleEventHandler2 != null)) {
+        this.simpleEventHandler2(sender, e);
       }
     }
     
     internal void RaiseOnEndRecalc(object sender, System.EventArgs e) {
-      if ((this.aa != null)) {
-        this.aa(sender, e);
+      if ((this.simpleEventHandler3 != null)) {
+        this.simpleEventHandler3(sender, e);
       }
     }
     
     internal void RaiseOnStartRecalc(object sender, System.EventArgs e) {
-      if ((this.ab != null)) {
-        this.ab(sender, e);
+      if ((this.simpleEventHandler4 != null)) {
+        this.simpleEventHandler4(sender, e);
       }
     }
     
     internal void RaiseOnSafeEndEdit(object sender, DF1Events_SafeEndEditEvent e) {
-      if ((this.ac != null)) {
-        this.ac(sender, e);
+      if ((this.safeEndEditHandler != null)) {
+        this.safeEndEditHandler(sender, e);
       }
     }
     
     internal void RaiseOnEndEditEvent(object sender, DF1Events_EndEditEvent e) {
-      if ((this.ad != null)) {
-        this.ad(sender, e);
+      if ((this.endEditHandler != null)) {
+        this.endEditHandler(sender, e);
       }
     }
     
     internal void RaiseOnSafeStartEdit(object sender, DF1Events_SafeStartEditEvent e) {
-      if ((this.ae != null)) {
-        this.ae(sender, e);
+      if ((this.safeStartEditHandler != null)) {
+        this.safeStartEditHandler(sender, e);
       }
     }
     
     internal void RaiseOnStartEditEvent(object sender, DF1Events_StartEditEvent e) {
-      if ((this.af != null)) {
-        this.af(sender, e);
+      if ((this.startEditHandler != null)) {
+        this.startEditHandler(sender, e);
       }
     }
     
     internal void RaiseOnSelChange(object sender, System.EventArgs e) {
-      if ((this.ag != null)) {
-        this.ag(sender, e);
+      if ((this.simpleEventHandler5 != null)) {
+        this.simpleEventHandler5(sender, e);
       }
     }
     
     internal void RaiseOnCancelEditEvent(object sender, System.EventArgs e) {
-      if ((this.ah != null)) {
-        this.ah(sender, e);
+      if ((this.simpleEventHandler6 != null)) {
+        this.simpleEventHandler6(sender, e);
       }
     }
     
     internal void RaiseOnDblClick(object sender, DF1Events_DblClickEvent e) {
-      if ((this.ai != null)) {
-        this.ai(sender, e);
+      if ((this.dblClickHandler != null)) {
+        this.dblClickHandler(sender, e);
       }
     }
     
     internal void RaiseOnClickEvent(object sender, DF1Events_ClickEvent e) {
-      if ((this.aj != null)) {
-        this.aj(sender, e);
+      if ((this.clickHandler != null)) {
+        this.clickHandler(sender, e);
       }
     }
   }

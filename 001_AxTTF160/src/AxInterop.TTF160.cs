@@ -2,9 +2,6 @@
 
 namespace AxTTF160
 {
-    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    [System.ComponentModel.DefaultEventAttribute("ClickEvent")]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{b0475003-7740-11d1-bdc3-0020af9f8e6e}")]
     public partial class AxF1Book : System.Windows.Forms.AxHost
     {
         [System.Runtime.InteropServices.DispIdAttribute(41)]
