@@ -2,3 +2,4 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [assembly: ImportedFromTypeLib("VtChartLib6")]
+[assembly: InternalsVisibleTo("Tests")]

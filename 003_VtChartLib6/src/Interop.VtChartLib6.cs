@@ -365,7 +365,7 @@ namespace VtChartLib6
     }
 
     [ComImport(), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x26), Guid("2C724BE3-A87B-11D1-8027-00A0C903B2B1"), ComSourceInterfaces(typeof(IVcChartEvents))]
-    public class VtChartClass : IVcChart, VtChart, IVcChartEvents_Event
+    public partial class VtChartClass : IVcChart, VtChart, IVcChartEvents_Event
     {
         // Methods
         [DispId(-552)]
