@@ -150,4 +150,15 @@ namespace VtChartLib6
     public interface Label
     {
     }
+
+    public interface Backdrop
+    {
+    }
+
+    /// <summary>
+    /// The data source that AxVtChart.DataSource takes.
+    /// </summary>
+    public interface IVcCursor
+    {
+    }
 }

@@ -1,11 +1,131 @@
 namespace VtChartLib6
 {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
     /// <summary>
-    /// The subscription methods of IVcChartEvents_Event on the control's class; the runtime
-    /// forwards them to the control, which hands them to its event provider.
+    /// The rest of the control's class: the IVcChart properties that AxVtChart uses, and the
+    /// subscription methods of IVcChartEvents_Event, which the runtime hands to the control.
     /// </summary>
     public partial class VtChartClass
     {
+        [DispId(1)]
+        public virtual extern bool AutoIncrement { get; set; }
+        [DispId(2)]
+        public virtual extern bool RandomFill { get; set; }
+        [DispId(3)]
+        public virtual extern VtChChartType chartType { get; set; }
+        [DispId(4)]
+        public virtual extern short Column { get; set; }
+        [DispId(5)]
+        public virtual extern short ColumnCount { get; set; }
+        [DispId(6)]
+        public virtual extern string ColumnLabel { get; set; }
+        [DispId(7)]
+        public virtual extern short ColumnLabelCount { get; set; }
+        [DispId(8)]
+        public virtual extern short ColumnLabelIndex { get; set; }
+        [DispId(9)]
+        public virtual extern string Data { get; set; }
+        [DispId(10)]
+        public virtual extern string FootnoteText { get; set; }
+        [DispId(11)]
+        public virtual extern bool Repaint { get; set; }
+        [DispId(12)]
+        public virtual extern short Row { get; set; }
+        [DispId(13)]
+        public virtual extern short RowCount { get; set; }
+        [DispId(14)]
+        public virtual extern string RowLabel { get; set; }
+        [DispId(15)]
+        public virtual extern short RowLabelCount { get; set; }
+        [DispId(16)]
+        public virtual extern short RowLabelIndex { get; set; }
+        [DispId(17)]
+        public virtual extern short SeriesColumn { get; set; }
+        [DispId(18)]
+        public virtual extern VtChSeriesType SeriesType { get; set; }
+        [DispId(19)]
+        public virtual extern bool ShowLegend { get; set; }
+        [DispId(23)]
+        public virtual extern VtChDrawMode DrawMode { get; set; }
+        [DispId(-504)]
+        public virtual extern VtBorderStyle BorderStyle { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; }
+        [DispId(26)]
+        public virtual extern Title Title { get; }
+        [DispId(27)]
+        public virtual extern Footnote Footnote { get; }
+        [DispId(28)]
+        public virtual extern string TitleText { get; set; }
+        [DispId(29)]
+        public virtual extern bool Stacking { get; set; }
+        [DispId(30)]
+        public virtual extern VtTextLengthType TextLengthType { get; set; }
+        [DispId(32)]
+        public virtual extern bool AllowSelections { get; set; }
+        [DispId(33)]
+        public virtual extern bool AllowSeriesSelection { get; set; }
+        [DispId(34)]
+        public virtual extern bool AllowDynamicRotation { get; set; }
+        [DispId(35)]
+        public virtual extern short ActiveSeriesCount { get; }
+        [DispId(36)]
+        public virtual extern Backdrop Backdrop { get; }
+        [DispId(38)]
+        public virtual extern Legend Legend { get; }
+        [DispId(39)]
+        public virtual extern DataGrid DataGrid { get; }
+        [DispId(40)]
+        public virtual extern Plot Plot { get; }
+        [DispId(43)]
+        public virtual extern bool AllowDithering { get; set; }
+        [DispId(45)]
+        public virtual extern bool DoSetCursor { get; set; }
+        [DispId(47)]
+        public virtual extern bool Chart3d { get; }
+        [DispId(0)]
+        public virtual extern object ChartData { get; set; }
+        [DispId(74)]
+        public virtual extern VtMousePointer MousePointer { get; set; }
+        [DispId(1550)]
+        public virtual extern OLEDragConstants OLEDragMode { get; set; }
+        [DispId(1551)]
+        public virtual extern OLEDropConstants OLEDropMode { get; set; }
+        [DispId(78)]
+        public virtual extern IVcCursor DataSource { get; set; }
+        [DispId(20)]
+        public virtual extern VtChSsLinkMode SsLinkMode { get; set; }
+        [DispId(21)]
+        public virtual extern string SsLinkRange { get; set; }
+        [DispId(22)]
+        public virtual extern string SsLinkSheet { get; set; }
+        [DispId(25)]
+        public virtual extern StdType.IPictureDisp Picture { get; }
+        [DispId(31)]
+        public virtual extern bool AllowUserChanges { get; set; }
+        [DispId(37)]
+        public virtual extern PrintInformation PrintInformation { get; }
+        [DispId(41)]
+        public virtual extern int TwipsWidth { get; }
+        [DispId(42)]
+        public virtual extern int TwipsHeight { get; }
+        [DispId(44)]
+        public virtual extern short ErrorOffset { get; set; }
+        [DispId(46)]
+        public virtual extern string FileName { get; set; }
+        [DispId(48)]
+        public virtual extern string SsLinkBook { get; set; }
+        [DispId(-520)]
+        public virtual extern VtAppearance Appearance { get; set; }
+        [DispId(80)]
+        public virtual extern string URL { get; set; }
+        [DispId(82)]
+        public virtual extern Title TitleEx { get; }
+        public virtual extern int get_GetBitmap([In] short options);
         public virtual extern void add_PartUpdated(IVcChartEvents_PartUpdatedEventHandler handler);
         public virtual extern void remove_PartUpdated(IVcChartEvents_PartUpdatedEventHandler handler);
         public virtual extern void add_PartActivated(IVcChartEvents_PartActivatedEventHandler handler);
