@@ -120,8 +120,8 @@ namespace VtChartLib6
 				// The count is taken before any removal. It serves as the loop bound and, below,
 				// as the test for whether the sink being removed is the last one. The loop always
 				// ends right after RemoveAt, so the old bound is never used to index the shorter
-				// list.
-				int count = m_aEventSinkHelpers.Count;
+				// list. With no list (before the first add_ or after the last removal) it is 0.
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -203,7 +203,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -270,7 +270,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -335,7 +335,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -403,7 +403,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -467,7 +467,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -534,7 +534,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -601,7 +601,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -665,7 +665,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -733,7 +733,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -797,7 +797,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -863,7 +863,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -927,7 +927,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -991,7 +991,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1057,7 +1057,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1121,7 +1121,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1185,7 +1185,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1249,7 +1249,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1315,7 +1315,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1378,7 +1378,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1441,7 +1441,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1505,7 +1505,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1570,7 +1570,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1634,7 +1634,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1700,7 +1700,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1764,7 +1764,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1828,7 +1828,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1892,7 +1892,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -1956,7 +1956,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2020,7 +2020,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2084,7 +2084,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2148,7 +2148,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2212,7 +2212,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2275,7 +2275,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2339,7 +2339,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2403,7 +2403,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2467,7 +2467,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2531,7 +2531,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2596,7 +2596,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2660,7 +2660,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2724,7 +2724,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2787,7 +2787,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2851,7 +2851,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2915,7 +2915,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -2979,7 +2979,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3043,7 +3043,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3107,7 +3107,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3171,7 +3171,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3234,7 +3234,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3298,7 +3298,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3362,7 +3362,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3425,7 +3425,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3488,7 +3488,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3551,7 +3551,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3615,7 +3615,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -3678,7 +3678,7 @@ namespace VtChartLib6
 			
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					IVcChartEvents_SinkHelper EventSink = (IVcChartEvents_SinkHelper) m_aEventSinkHelpers[i];

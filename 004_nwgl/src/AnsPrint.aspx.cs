@@ -48,6 +48,8 @@ namespace nwgl
 				{
 					return;
 				}
+				if(idNum.ToString()!=(string)Session["id"])
+					return;
 				Db db=new Db();
 				DataTable dt=db.GetTable("select * from main where id="+idNum,
 					"main");

@@ -57,6 +57,8 @@ namespace nwgl
 			if(IsPostBack==false)
 			{
 				string id=Request["id"];
+				if(id!=(string)Session["id"])
+					return;
 				Db db=new Db();
 				DataTable dt=db.GetTable("select * from main where id="+int.Parse(id),"main");
 				if(dt.Rows.Count>0)
@@ -130,6 +132,11 @@ namespace nwgl
 				if(DateTime.Now>DateTime.Parse("2008-8-1"))
 				{
 					Comm.ShowMessage(this,"数据提交出错，错误代码0");
+					return;
+				}
+				if(txtId.Text!=(string)Session["id"])
+				{
+					Comm.ShowMessage(this,"只能提交自己的论文！");
 					return;
 				}
 				string attachpath="";

@@ -9,6 +9,7 @@ namespace nwgl
 	using System.Data.OleDb;
     using System.Data.SqlClient;
 	using System.Collections;
+	using System.Configuration;
 
 	/// <summary>
 	/// 数据库操作，主要是连接数据库、执行分页查询操作
@@ -25,12 +26,13 @@ namespace nwgl
 			{
 				if(dbConnection==null)
 				{
-					UserPass="User ID=学生;Password='<user-password>';"+
+					UserPass="User ID="+ConfigurationSettings.AppSettings["DataUser"]+
+						";Password='"+ConfigurationSettings.AppSettings["DataUserPass"]+"';"+
 						"Jet OLEDB:System database="+ Session["DataPath"]+"\\system.mdw;";
 					ConnectionString="provider=Microsoft.jet.OLEDB.4.0;"+
 						"data Source="+Session["DataPath"]+"\\nwgl.Mdb;"+
 						UserPass+
-						"Jet OLEDB:Database Password=<database-password>;";
+						"Jet OLEDB:Database Password="+ConfigurationSettings.AppSettings["DataPass"]+";";
 					dbConnection=new OleDbConnection(ConnectionString);
 				}
 				return dbConnection;
@@ -91,6 +93,8 @@ namespace nwgl
 				else
 					al.Add(myReader.GetValue(0));
 			}
+			//关闭Reader，同时关闭Connection
+			myReader.Close();
 			return al;
 		}
 		public DataView GetDv(string Sql,string Tb)
@@ -98,8 +102,14 @@ namespace nwgl
 			OleDbDataAdapter Command=new OleDbDataAdapter(Sql,myConnection);
 			this.myConnection.Open();
             DataSet ds;  
-			Command.Fill(ds=new DataSet(),Tb);
-			this.myConnection.Close();			
+			try
+			{
+				Command.Fill(ds=new DataSet(),Tb);
+			}
+			finally
+			{
+				this.myConnection.Close();
+			}
 			DataView dv = ds.Tables[Tb].DefaultView;
 			return dv;
 		}
@@ -109,8 +119,14 @@ namespace nwgl
 			OleDbDataAdapter Command=new OleDbDataAdapter(Sql,myConnection);			
 			myConnection.Open();			
 			DataTable Dt = new DataTable(Tb);
-			Command.Fill(Dt);
-			myConnection.Close();
+			try
+			{
+				Command.Fill(Dt);
+			}
+			finally
+			{
+				myConnection.Close();
+			}
 			return Dt;
 		}
 

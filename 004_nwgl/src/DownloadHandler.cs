@@ -58,11 +58,11 @@ namespace nwgl {
 					//设置响应码
 					Response.StatusCode = 206; 
 					//需要下载文件的开始位置
-					offset = long.Parse(Request.Headers["Range"].Replace("bytes=","").Replace("-",""));
+					offset = long.Parse(Request.Headers["Range"].Replace("bytes=","").Split('-')[0]);
 				}
 			
 				//设置起始位置
-				if (offset != 0) 
+				if (Response.StatusCode == 206) 
 				{
 					//设置断点续传的响应头
 					Response.AddHeader("Content-Range", "bytes " + offset.ToString() + "-" + (fileSize - 1) + "/" + fileSize);

@@ -66,6 +66,8 @@ namespace nwgl
 				{
 					return;
 				}
+				if(idNum.ToString()!=(string)Session["id"])
+					return;
 				Db db=new Db();
 
 				
@@ -157,6 +159,11 @@ namespace nwgl
 				System.Data.OleDb.OleDbCommand cmd=new System.Data.OleDb.OleDbCommand();
 
 				string id=txtId.Text;
+				if(id!=(string)Session["id"])
+				{
+					Comm.ShowMessage(this,"只能提交自己的论文！");
+					return;
+				}
 				cmd.CommandText="update main set  PaperKey=@PaperKey,Title=@Title,"
 					+"TitleEn=@TitleEn,"
 					+"	Author=@Author,"

@@ -77,6 +77,8 @@ namespace nwgl
 				{
 					return;
 				}
+				if(idNum.ToString()!=(string)Session["id"])
+					return;
 				Db db=new Db();
 				
 				

@@ -63,6 +63,8 @@ namespace nwgl
 		string id="";
 			if(dbtool.TryLogin(this.txtUser.Text,this.txtPass.Text,ref retinfo,ref id))
 			{
+				//记住登录学生的id，各页面只显示和修改此id的论文
+				Session["id"]=id;
 				switch(retinfo)
 				{
 					case "准备开题":

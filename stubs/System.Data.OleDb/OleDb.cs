@@ -179,6 +179,11 @@ namespace System.Data.OleDb
 		{
 			return inner.GetValues(values);
 		}
+
+		public void Close()
+		{
+			inner.Close();
+		}
 	}
 
 	public class OleDbDataAdapter

@@ -119,6 +119,19 @@ namespace Tests.VtChartLib6
             Assert.Single(control.Sinks);
         }
 
+        [Fact]
+        public void RemovingBeforeAnyHandlerWasAddedDoesNothing()
+        {
+            var control = new Control();
+            var provider = new IVcChartEvents_EventProvider(control);
+            var counter = new Counter();
+
+            provider.remove_Click(counter.Click);
+            provider.add_Click(counter.Click);
+
+            Assert.Single(control.Sinks);
+        }
+
         private class Counter
         {
             public int Keys, Clicks;

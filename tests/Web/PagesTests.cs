@@ -128,6 +128,26 @@ namespace Tests.Web
             Assert.Equal(HttpStatusCode.PartialContent, resumed.Status);
             Assert.Equal("456789", resumed.Body);
             Assert.Equal("bytes 4-9/10", resumed.Response.Content.Headers.GetValues("Content-Range").Single());
+            var ranged = browser.Get(src, "bytes=4-7");
+            Assert.Equal(HttpStatusCode.PartialContent, ranged.Status);
+            Assert.StartsWith("4567", ranged.Body);
+            Assert.StartsWith("bytes 4-", ranged.Response.Content.Headers.GetValues("Content-Range").Single());
+        }
+
+        [Theory]
+        [InlineData("Open.aspx")]
+        [InlineData("OpenPrint.aspx")]
+        [InlineData("Answer.aspx")]
+        [InlineData("AnsPrint.aspx")]
+        public void AStudentSeesNoOtherStudentsRecord(string page)
+        {
+            var other = Site.AddStudent("准备答辩", new Dictionary<string, object> { { "Title", "别人的题目" } });
+            var browser = LoggedIn(Site.AddStudent("准备答辩"));
+
+            var result = browser.Get(page + "?id=" + other);
+
+            Assert.Equal(HttpStatusCode.OK, result.Status);
+            Assert.DoesNotContain("别人的题目", result.Body);
         }
 
         [Fact]
