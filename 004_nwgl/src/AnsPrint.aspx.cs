@@ -95,7 +95,7 @@ namespace nwgl
 			link.Visible=fileName!="";
 			link.Text=HttpUtility.HtmlEncode(fileName);
 			link.NavigateUrl="DownloadHandler.ashx?filename="+
-				QueryFilename.EncryptFilename(Path.Combine(authorCode,fileName));
+				QueryFilename.EncodeFilename(Path.Combine(authorCode,fileName));
 		}
 
 		#region Web 窗体设计器生成的代码

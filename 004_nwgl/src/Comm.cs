@@ -53,9 +53,7 @@ namespace nwgl
 		}
 		public static string CvtSquotesToTSquotes(string pstrValue)
 		{
-			string strTemp = pstrValue;
-			strTemp=pstrValue.Replace("'","''");
-			return strTemp;
+			return pstrValue.Replace("'","''");
 		}
 	}
 }

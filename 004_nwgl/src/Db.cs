@@ -141,9 +141,8 @@ namespace nwgl
 				this.myConnection.Close();
 				return true;
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				string s=e.Message;
 				this.myConnection.Close();
 				return false;
 			}

@@ -37,7 +37,7 @@ namespace nwgl {
 			try 
 			{
        				
-				string filename = QueryFilename.DecryptFilename(Request["filename"]);
+				string filename = QueryFilename.DecodeFilename(Request["filename"]);
 				
 				string newfilepath = System.IO.Path.Combine(HttpContext.Current.Server.MapPath("."),"Upload\\"+filename);
 
@@ -75,7 +75,7 @@ namespace nwgl {
 				Response.ContentType = "application/octet-stream";
 
 				// 设置文件信息
-				Response.AddHeader("Content-Disposition", "attachment; filename=" +HttpUtility.UrlEncode(System.Text.Encoding.GetEncoding(65001).GetBytes(filename)));
+				Response.AddHeader("Content-Disposition", "attachment; filename=" +HttpUtility.UrlEncode(System.Text.Encoding.UTF8.GetBytes(filename)));
 			
 				//设置文件开始位置
 				stream.Position = offset;
@@ -88,7 +88,7 @@ namespace nwgl {
 					//client confirm still connecting
 					if (Response.IsClientConnected) 
 					{
-						int length=stream.Read(buffer, 0, 10240);
+						int length=stream.Read(buffer, 0, buffer.Length);
 						Response.OutputStream.Write(buffer, 0, length);
 						Response.Flush();
 						buffer = new Byte[10240];

@@ -17,7 +17,7 @@ namespace nwgl
 		/// </summary>
 		/// <param name="filename">文件名</param>
 		/// <returns></returns>
-		public static string EncryptFilename(string filename)
+		public static string EncodeFilename(string filename)
 		{
 			// 先把字符串转化为字节数组
 			byte[] bytes = System.Web.HttpContext.Current.Request.ContentEncoding.GetBytes(filename);
@@ -28,12 +28,12 @@ namespace nwgl
 		/// <summary>
 		/// 文件名解码
 		/// </summary>
-		/// <param name="encryptfilename">编码后的文件名</param>
+		/// <param name="encodedFilename">编码后的文件名</param>
 		/// <returns></returns>
-		public static string DecryptFilename(string encryptfilename)
+		public static string DecodeFilename(string encodedFilename)
 		{
 			// 对 Base64 编码的字符串进行解码得到原始字节数组
-			byte[] bytes = System.Convert.FromBase64String(encryptfilename);
+			byte[] bytes = System.Convert.FromBase64String(encodedFilename);
 			// 把字节数组转化为字符串并返回
 			return System.Web.HttpContext.Current.Request.ContentEncoding.GetString(bytes);
 		}
