@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Builds everything and runs the tests under Mono (and xvfb-run: the WinForms wrappers need
-# a display). The web tests go to a copy of the site, started by 004_nwgl/start.sh on
+# a display). The web tests go to a copy of the site, started by nwgl/start.sh on
 # TEST_PORT (default 8090) with a new database.
 set -e
 cd "$(dirname "$0")"
 dotnet build nwgl.slnx -v q -nologo
 PORT=${TEST_PORT:-8090}
 export NWGL_SITE=$(mktemp -d)/site NWGL_URL=http://127.0.0.1:$PORT/
-cp -r 004_nwgl/src "$NWGL_SITE"
+cp -r nwgl "$NWGL_SITE"
 rm -rf "$NWGL_SITE/App_Data/nwgl.Mdb" "$NWGL_SITE/Upload"
-PORT=$PORT SITE=$NWGL_SITE bash 004_nwgl/start.sh > "$NWGL_SITE/../site.log" 2>&1 &
+PORT=$PORT SITE=$NWGL_SITE bash nwgl/start.sh > "$NWGL_SITE/../site.log" 2>&1 &
 SITE_PID=$!
 trap 'kill $SITE_PID 2>/dev/null; wait $SITE_PID 2>/dev/null; rm -rf "$(dirname "$NWGL_SITE")"' EXIT
 for i in $(seq 60); do
