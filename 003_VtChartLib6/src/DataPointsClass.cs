@@ -9,9 +9,9 @@ namespace VtChartLib6
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2C724C2B-A87B-11D1-8027-00A0C903B2B1"), ClassInterface(ClassInterfaceType.None)]
     public class DataPointsClass : IVcDataPoints, DataPoints, IEnumerable
     {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         extern public virtual IEnumerator GetEnumerator();
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual DataPoint get__Item([In, MarshalAs(UnmanagedType.I2)] short Index);
     }
 }

@@ -16,7 +16,7 @@ using System.Threading;
 
 namespace VtChartLib6
 {
-	internal sealed partial class IVcChartEvents_EventProvider : IVcChartEvents_Event, IDisposable
+	internal sealed class IVcChartEvents_EventProvider : IVcChartEvents_Event, IDisposable
 	{
 		/// <summary>
 		/// Connection point container cast from the control's runtime callable wrapper in the

@@ -24,7 +24,7 @@ namespace VtChartLib6
         VtBrushPatternGrid = 15,
         VtBrushPatternTrellis = 16,
         VtBrushPatternInvertedTrellis = 17,
-        [TypeLibVar((short) 0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         VtBrushPatternCount = 18
     }
 
@@ -364,7 +364,7 @@ namespace VtChartLib6
         VtChPositionSection = 0x20
     }
 
-    [ComImport(), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x26), Guid("2C724BE3-A87B-11D1-8027-00A0C903B2B1"), ComSourceInterfaces(typeof(IVcChartEvents))]
+    [ComImport(), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("2C724BE3-A87B-11D1-8027-00A0C903B2B1"), ComSourceInterfaces(typeof(IVcChartEvents))]
     public partial class VtChartClass : IVcChart, VtChart, IVcChartEvents_Event
     {
         // Methods
@@ -461,7 +461,7 @@ namespace VtChartLib6
         public virtual extern void WritePictureToFileEx([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] VtPictureType pictureType, [In] short options, [In, ComAliasName("StdType.OLE_XSIZE_PIXELS")] int Width, [In, ComAliasName("StdType.OLE_YSIZE_PIXELS")] int height);
     }
 
-    [TypeLibType((short) 2), DefaultMember("Color"), ClassInterface(ClassInterfaceType.None), Guid("2C724BED-A87B-11D1-8027-00A0C903B2B1"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Color"), ClassInterface(ClassInterfaceType.None), Guid("2C724BED-A87B-11D1-8027-00A0C903B2B1"), ComImport]
     public class VtColorClass : IVcColor, VtColor
     {
         [DispId(5)]
