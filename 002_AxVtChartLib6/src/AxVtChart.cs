@@ -492,7 +492,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("Title", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Title)this.ocx.Title;
+				return this.ocx.Title;
 			}
 		}
 
@@ -506,7 +506,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("Footnote", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Footnote)this.ocx.Footnote;
+				return this.ocx.Footnote;
 			}
 		}
 
@@ -653,7 +653,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("Backdrop", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Backdrop)this.ocx.Backdrop;
+				return this.ocx.Backdrop;
 			}
 		}
 
@@ -667,7 +667,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("Legend", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Legend)this.ocx.Legend;
+				return this.ocx.Legend;
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("DataGrid", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.DataGrid)this.ocx.DataGrid;
+				return this.ocx.DataGrid;
 			}
 		}
 
@@ -695,7 +695,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("Plot", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Plot)this.ocx.Plot;
+				return this.ocx.Plot;
 			}
 		}
 
@@ -959,7 +959,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("PrintInformation", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.PrintInformation)this.ocx.PrintInformation;
+				return this.ocx.PrintInformation;
 			}
 		}
 
@@ -1099,7 +1099,7 @@ namespace AxVtChartLib6
 				if (this.ocx == null)
 					throw new AxHost.InvalidActiveXStateException("TitleEx", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
-				return (VtChartLib6.Title)this.ocx.TitleEx;
+				return this.ocx.TitleEx;
 			}
 		}
 
