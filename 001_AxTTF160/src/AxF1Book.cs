@@ -164,7 +164,7 @@ namespace AxTTF160
                 {
                     throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(ocx.MouseIcon)));
+                return GetPictureFromIPicture(ocx.MouseIcon);
             }
             set
             {
@@ -540,12 +540,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler1 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler1, value)));
+                this.modifiedHandler = ((System.EventHandler)(Delegate.Combine(this.modifiedHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler1 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler1, value)));
+                this.modifiedHandler = ((System.EventHandler)(Delegate.Remove(this.modifiedHandler, value)));
             }
         }
         
@@ -624,12 +624,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler2 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler2, value)));
+                this.topLeftChangedHandler = ((System.EventHandler)(Delegate.Combine(this.topLeftChangedHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler2 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler2, value)));
+                this.topLeftChangedHandler = ((System.EventHandler)(Delegate.Remove(this.topLeftChangedHandler, value)));
             }
         }
         
@@ -638,12 +638,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler3 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler3, value)));
+                this.endRecalcHandler = ((System.EventHandler)(Delegate.Combine(this.endRecalcHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler3 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler3, value)));
+                this.endRecalcHandler = ((System.EventHandler)(Delegate.Remove(this.endRecalcHandler, value)));
             }
         }
         
@@ -652,12 +652,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler4 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler4, value)));
+                this.startRecalcHandler = ((System.EventHandler)(Delegate.Combine(this.startRecalcHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler4 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler4, value)));
+                this.startRecalcHandler = ((System.EventHandler)(Delegate.Remove(this.startRecalcHandler, value)));
             }
         }
         
@@ -722,12 +722,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler5 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler5, value)));
+                this.selChangeHandler = ((System.EventHandler)(Delegate.Combine(this.selChangeHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler5 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler5, value)));
+                this.selChangeHandler = ((System.EventHandler)(Delegate.Remove(this.selChangeHandler, value)));
             }
         }
         
@@ -736,12 +736,12 @@ namespace AxTTF160
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.simpleEventHandler6 = ((System.EventHandler)(Delegate.Combine(this.simpleEventHandler6, value)));
+                this.cancelEditHandler = ((System.EventHandler)(Delegate.Combine(this.cancelEditHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.simpleEventHandler6 = ((System.EventHandler)(Delegate.Remove(this.simpleEventHandler6, value)));
+                this.cancelEditHandler = ((System.EventHandler)(Delegate.Remove(this.cancelEditHandler, value)));
             }
         }
         

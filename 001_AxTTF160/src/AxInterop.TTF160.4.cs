@@ -333,8 +333,8 @@ namespace AxTTF160 {
     }
     
     internal void RaiseOnModifiedEvent(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler1 != null)) {
-        this.simpleEventHandler1(sender, e);
+      if ((this.modifiedHandler != null)) {
+        this.modifiedHandler(sender, e);
       }
     }
     
@@ -369,20 +369,20 @@ namespace AxTTF160 {
     }
     
     internal void RaiseOnTopLeftChanged(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler2 != null)) {
-        this.simpleEventHandler2(sender, e);
+      if ((this.topLeftChangedHandler != null)) {
+        this.topLeftChangedHandler(sender, e);
       }
     }
     
     internal void RaiseOnEndRecalc(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler3 != null)) {
-        this.simpleEventHandler3(sender, e);
+      if ((this.endRecalcHandler != null)) {
+        this.endRecalcHandler(sender, e);
       }
     }
     
     internal void RaiseOnStartRecalc(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler4 != null)) {
-        this.simpleEventHandler4(sender, e);
+      if ((this.startRecalcHandler != null)) {
+        this.startRecalcHandler(sender, e);
       }
     }
     
@@ -411,14 +411,14 @@ namespace AxTTF160 {
     }
     
     internal void RaiseOnSelChange(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler5 != null)) {
-        this.simpleEventHandler5(sender, e);
+      if ((this.selChangeHandler != null)) {
+        this.selChangeHandler(sender, e);
       }
     }
     
     internal void RaiseOnCancelEditEvent(object sender, System.EventArgs e) {
-      if ((this.simpleEventHandler6 != null)) {
-        this.simpleEventHandler6(sender, e);
+      if ((this.cancelEditHandler != null)) {
+        this.cancelEditHandler(sender, e);
       }
     }
     

@@ -29,21 +29,21 @@ namespace AxTTF160 {
         private DF1Events_MouseMoveEventHandler mouseMoveHandler;
         private DF1Events_MouseUpEventHandler mouseUpHandler;
         private DF1Events_MouseDownEventHandler mouseDownHandler;
-        private System.EventHandler simpleEventHandler1;
+        private System.EventHandler modifiedHandler;
         private DF1Events_ObjValueChangedEventHandler objValueChangedHandler;
         private DF1Events_RDblClickEventHandler rDblClickHandler;
         private DF1Events_RClickEventHandler rClickHandler;
         private DF1Events_ObjDblClickEventHandler objDblClickHandler;
         private DF1Events_ObjClickEventHandler objClickHandler;
-        private System.EventHandler simpleEventHandler2;
-        private System.EventHandler simpleEventHandler3;
-        private System.EventHandler simpleEventHandler4;
+        private System.EventHandler topLeftChangedHandler;
+        private System.EventHandler endRecalcHandler;
+        private System.EventHandler startRecalcHandler;
         private DF1Events_SafeEndEditEventHandler safeEndEditHandler;
         private DF1Events_EndEditEventHandler endEditHandler;
         private DF1Events_SafeStartEditEventHandler safeStartEditHandler;
         private DF1Events_StartEditEventHandler startEditHandler;
-        private System.EventHandler simpleEventHandler5;
-        private System.EventHandler simpleEventHandler6;
+        private System.EventHandler selChangeHandler;
+        private System.EventHandler cancelEditHandler;
         private DF1Events_DblClickEventHandler dblClickHandler;
         private DF1Events_ClickEventHandler clickHandler;
 
