@@ -1,939 +1,703 @@
-namespace AxTTF160
-{
-    using AxHost = System.Windows.Forms.AxHost;
-    using ClsidAttribute = System.Windows.Forms.AxHost.ClsidAttribute;
-    using InvalidActiveXStateException = System.Windows.Forms.AxHost.InvalidActiveXStateException;
-    using IPictureDisp = StdType.IPictureDisp;
+namespace AxTTF160 {
     using System;
-    using System.Drawing;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Security.Permissions;
+    using System.Drawing;
     using System.Windows.Forms;
-    using TTF160;
+    using System.Runtime.InteropServices;
     
     
-    /// <summary>
-    ///This class represents the strongly typed layer that hosts the OCX, exposes its
-    /// properties, methods, and events
-    ///</summary>
-    public partial class AxF1Book
-        : AxHost
-    {
-        [DispIdAttribute(1427)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool PrecisionAsDisplayed
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrecisionAsDisplayed", ActiveXInvokeKind.PropertyGet);
+    [AxHost.ClsidAttribute("{b0475003-7740-11d1-bdc3-0020af9f8e6e}")]
+    [DesignTimeVisibleAttribute(true)]
+    [DefaultEventAttribute("ClickEvent")]
+    public partial class AxF1Book : AxHost {
+        private TTF160.IF1Book ocx;
+        private AxF1BookEventMulticaster eventMulticaster;
+        private AxHost.ConnectionPointCookie cookie;
+        private DF1Events_SafeODBCExecuteErrorEventHandler safeODBCExecuteErrorHandler;
+        private DF1Events_ODBCExecuteErrorEventHandler odbcExecuteErrorHandler;
+        private DF1Events_SafeBeforeReplaceEventHandler safeBeforeReplaceHandler;
+        private DF1Events_BeforeReplaceEventHandler beforeReplaceHandler;
+        private DF1Events_SafeFoundEventHandler safeFoundHandler;
+        private DF1Events_FoundEventHandler foundHandler;
+        private DF1Events_KeyUpEventHandler keyUpHandler;
+        private DF1Events_KeyDownEventHandler keyDownHandler;
+        private DF1Events_KeyPressEventHandler keyPressHandler;
+        private DF1Events_SafeValidationFailedEventHandler safeValidationFailedHandler;
+        private DF1Events_ValidationFailedEventHandler validationFailedHandler;
+        private DF1Events_ObjLostFocusEventHandler objLostFocusHandler;
+        private DF1Events_ObjGotFocusEventHandler objGotFocusHandler;
+        private DF1Events_MouseMoveEventHandler mouseMoveHandler;
+        private DF1Events_MouseUpEventHandler mouseUpHandler;
+        private DF1Events_MouseDownEventHandler mouseDownHandler;
+        private System.EventHandler modifiedHandler;
+        private DF1Events_ObjValueChangedEventHandler objValueChangedHandler;
+        private DF1Events_RDblClickEventHandler rDblClickHandler;
+        private DF1Events_RClickEventHandler rClickHandler;
+        private DF1Events_ObjDblClickEventHandler objDblClickHandler;
+        private DF1Events_ObjClickEventHandler objClickHandler;
+        private System.EventHandler topLeftChangedHandler;
+        private System.EventHandler endRecalcHandler;
+        private System.EventHandler startRecalcHandler;
+        private DF1Events_SafeEndEditEventHandler safeEndEditHandler;
+        private DF1Events_EndEditEventHandler endEditHandler;
+        private DF1Events_SafeStartEditEventHandler safeStartEditHandler;
+        private DF1Events_StartEditEventHandler startEditHandler;
+        private System.EventHandler selChangeHandler;
+        private System.EventHandler cancelEditHandler;
+        private DF1Events_DblClickEventHandler dblClickHandler;
+        private DF1Events_ClickEventHandler clickHandler;
+
+        public AxF1Book() : 
+                base("b0475003-7740-11d1-bdc3-0020af9f8e6e") {
+            this.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
+        }
+
+        [System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual System.Drawing.Color CtlBackColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.PrecisionAsDisplayed;
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackColor);
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrecisionAsDisplayed", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PrecisionAsDisplayed = value;
+                this.ocx.BackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
-        [DispIdAttribute(1430)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool DoSafeEvents
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DoSafeEvents", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int Col {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Col", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.DoSafeEvents;
+                return this.ocx.Col;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DoSafeEvents", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Col", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DoSafeEvents = value;
+                this.ocx.Col = value;
             }
         }
         
-        [DispIdAttribute(1436)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual F1CharSetConstants DefaultFontCharSet
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DefaultFontCharSet", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int Row {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Row", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.DefaultFontCharSet;
+                return this.ocx.Row;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DefaultFontCharSet", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Row", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DefaultFontCharSet = value;
+                this.ocx.Row = value;
             }
         }
         
-        [DispIdAttribute(1440)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool WantAllWindowInfoChanges
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("WantAllWindowInfoChanges", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual TTF160.F1ShowOffOnAutoConstants ShowHScrollBar {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.WantAllWindowInfoChanges;
+                return this.ocx.ShowHScrollBar;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("WantAllWindowInfoChanges", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.WantAllWindowInfoChanges = value;
+                this.ocx.ShowHScrollBar = value;
             }
         }
         
-        [DispIdAttribute(1441)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string URL
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("URL", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string CtlText {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlText", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.URL;
+                return this.ocx.Text;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("URL", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlText", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.URL = value;
+                this.ocx.Text = value;
             }
         }
         
-        [DispIdAttribute(-521)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual F1MousePointerConstants MousePointer
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MousePointer", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual double Number {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Number", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.MousePointer;
+                return this.ocx.Number;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MousePointer", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Number", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MousePointer = value;
+                this.ocx.Number = value;
             }
         }
         
-        [DispIdAttribute(-522)]
-        [ComAliasName("StdType.IPictureDisp")]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual System.Drawing.Image MouseIcon
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string Formula {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Formula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return GetPictureFromIPicture(ocx.MouseIcon);
+                return this.ocx.Formula;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Formula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MouseIcon = ((IPictureDisp)(GetIPictureFromPicture(value)));
+                this.ocx.Formula = value;
             }
         }
         
-        [DispIdAttribute(1444)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool DataLossIsError
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DataLossIsError", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int FixedCol {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.DataLossIsError;
+                return this.ocx.FixedCol;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("DataLossIsError", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DataLossIsError = value;
+                this.ocx.FixedCol = value;
             }
         }
         
-        [DispIdAttribute(1445)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool MinimalRecalc
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MinimalRecalc", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int FixedCols {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedCols", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.MinimalRecalc;
+                return this.ocx.FixedCols;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("MinimalRecalc", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedCols", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MinimalRecalc = value;
+                this.ocx.FixedCols = value;
             }
         }
         
-        [DispIdAttribute(1446)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool AllowCellTextDlg
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("AllowCellTextDlg", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int FixedRow {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.AllowCellTextDlg;
+                return this.ocx.FixedRow;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("AllowCellTextDlg", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.AllowCellTextDlg = value;
+                this.ocx.FixedRow = value;
             }
         }
         
-        [DispIdAttribute(1447)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ShowLockedCellsError
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("ShowLockedCellsError", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int FixedRows {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ShowLockedCellsError;
+                return this.ocx.FixedRows;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("ShowLockedCellsError", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FixedRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ShowLockedCellsError = value;
+                this.ocx.FixedRows = value;
             }
         }
         
-        [DispIdAttribute(1450)]
-        [BrowsableAttribute(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("System.Int32")]
-        public virtual int PrintDevNames
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrintDevNames", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShowGridLines {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGridLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.PrintDevNames;
+                return this.ocx.ShowGridLines;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrintDevNames", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGridLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PrintDevNames = value;
+                this.ocx.ShowGridLines = value;
             }
         }
         
-        [DispIdAttribute(1456)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual short PrintCopies
-        {
-            get
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrintCopies", ActiveXInvokeKind.PropertyGet);
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShowRowHeading {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowRowHeading", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.PrintCopies;
+                return this.ocx.ShowRowHeading;
             }
-            set
-            {
-                if ((this.ocx == null))
-                {
-                    throw new InvalidActiveXStateException("PrintCopies", ActiveXInvokeKind.PropertySet);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowRowHeading", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PrintCopies = value;
+                this.ocx.ShowRowHeading = value;
             }
         }
         
-        #region Event Source for 'DF1Events' events
-        public event DF1Events_SafeODBCExecuteErrorEventHandler SafeODBCExecuteError
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeODBCExecuteErrorHandler = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Combine(this.safeODBCExecuteErrorHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual TTF160.F1ShowOffOnAutoConstants ShowSelections {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowSelections;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeODBCExecuteErrorHandler = ((DF1Events_SafeODBCExecuteErrorEventHandler)(Delegate.Remove(this.safeODBCExecuteErrorHandler, value)));
-            }
-        }
-        
-        public event DF1Events_ODBCExecuteErrorEventHandler ODBCExecuteError
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.odbcExecuteErrorHandler = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Combine(this.odbcExecuteErrorHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.odbcExecuteErrorHandler = ((DF1Events_ODBCExecuteErrorEventHandler)(Delegate.Remove(this.odbcExecuteErrorHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowSelections = value;
             }
         }
         
-        public event DF1Events_SafeBeforeReplaceEventHandler SafeBeforeReplace
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeBeforeReplaceHandler = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Combine(this.safeBeforeReplaceHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int LeftCol {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LeftCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LeftCol;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeBeforeReplaceHandler = ((DF1Events_SafeBeforeReplaceEventHandler)(Delegate.Remove(this.safeBeforeReplaceHandler, value)));
-            }
-        }
-        
-        public event DF1Events_BeforeReplaceEventHandler BeforeReplace
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.beforeReplaceHandler = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Combine(this.beforeReplaceHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.beforeReplaceHandler = ((DF1Events_BeforeReplaceEventHandler)(Delegate.Remove(this.beforeReplaceHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LeftCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.LeftCol = value;
             }
         }
         
-        public event DF1Events_SafeFoundEventHandler SafeFound
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeFoundHandler = ((DF1Events_SafeFoundEventHandler)(Delegate.Combine(this.safeFoundHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int MaxCol {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.MaxCol;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeFoundHandler = ((DF1Events_SafeFoundEventHandler)(Delegate.Remove(this.safeFoundHandler, value)));
-            }
-        }
-        
-        public event DF1Events_FoundEventHandler Found
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.foundHandler = ((DF1Events_FoundEventHandler)(Delegate.Combine(this.foundHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.foundHandler = ((DF1Events_FoundEventHandler)(Delegate.Remove(this.foundHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.MaxCol = value;
             }
         }
         
-        public event DF1Events_KeyUpEventHandler KeyUpEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.keyUpHandler = ((DF1Events_KeyUpEventHandler)(Delegate.Combine(this.keyUpHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int MaxRow {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.MaxRow;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.keyUpHandler = ((DF1Events_KeyUpEventHandler)(Delegate.Remove(this.keyUpHandler, value)));
-            }
-        }
-        
-        public event DF1Events_KeyDownEventHandler KeyDownEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.keyDownHandler = ((DF1Events_KeyDownEventHandler)(Delegate.Combine(this.keyDownHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.keyDownHandler = ((DF1Events_KeyDownEventHandler)(Delegate.Remove(this.keyDownHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.MaxRow = value;
             }
         }
         
-        public event DF1Events_KeyPressEventHandler KeyPressEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.keyPressHandler = ((DF1Events_KeyPressEventHandler)(Delegate.Combine(this.keyPressHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int TopRow {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TopRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.TopRow;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.keyPressHandler = ((DF1Events_KeyPressEventHandler)(Delegate.Remove(this.keyPressHandler, value)));
-            }
-        }
-        
-        public event DF1Events_SafeValidationFailedEventHandler SafeValidationFailed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeValidationFailedHandler = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Combine(this.safeValidationFailedHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeValidationFailedHandler = ((DF1Events_SafeValidationFailedEventHandler)(Delegate.Remove(this.safeValidationFailedHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TopRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.TopRow = value;
             }
         }
         
-        public event DF1Events_ValidationFailedEventHandler ValidationFailed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.validationFailedHandler = ((DF1Events_ValidationFailedEventHandler)(Delegate.Combine(this.validationFailedHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowResize {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowResize", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowResize;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.validationFailedHandler = ((DF1Events_ValidationFailedEventHandler)(Delegate.Remove(this.validationFailedHandler, value)));
-            }
-        }
-        
-        public event DF1Events_ObjLostFocusEventHandler ObjLostFocus
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.objLostFocusHandler = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Combine(this.objLostFocusHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.objLostFocusHandler = ((DF1Events_ObjLostFocusEventHandler)(Delegate.Remove(this.objLostFocusHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowResize", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowResize = value;
             }
         }
         
-        public event DF1Events_ObjGotFocusEventHandler ObjGotFocus
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.objGotFocusHandler = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Combine(this.objGotFocusHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowSelections {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowSelections;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.objGotFocusHandler = ((DF1Events_ObjGotFocusEventHandler)(Delegate.Remove(this.objGotFocusHandler, value)));
-            }
-        }
-        
-        public event DF1Events_MouseMoveEventHandler MouseMoveEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.mouseMoveHandler = ((DF1Events_MouseMoveEventHandler)(Delegate.Combine(this.mouseMoveHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.mouseMoveHandler = ((DF1Events_MouseMoveEventHandler)(Delegate.Remove(this.mouseMoveHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSelections", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowSelections = value;
             }
         }
         
-        public event DF1Events_MouseUpEventHandler MouseUpEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.mouseUpHandler = ((DF1Events_MouseUpEventHandler)(Delegate.Combine(this.mouseUpHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowFormulas {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowFormulas", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowFormulas;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.mouseUpHandler = ((DF1Events_MouseUpEventHandler)(Delegate.Remove(this.mouseUpHandler, value)));
-            }
-        }
-        
-        public event DF1Events_MouseDownEventHandler MouseDownEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.mouseDownHandler = ((DF1Events_MouseDownEventHandler)(Delegate.Combine(this.mouseDownHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.mouseDownHandler = ((DF1Events_MouseDownEventHandler)(Delegate.Remove(this.mouseDownHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowFormulas", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowFormulas = value;
             }
         }
         
-        public event System.EventHandler ModifiedEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.modifiedHandler = ((System.EventHandler)(Delegate.Combine(this.modifiedHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowInCellEditing {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowInCellEditing", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowInCellEditing;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.modifiedHandler = ((System.EventHandler)(Delegate.Remove(this.modifiedHandler, value)));
-            }
-        }
-        
-        public event DF1Events_ObjValueChangedEventHandler ObjValueChanged
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.objValueChangedHandler = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Combine(this.objValueChangedHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.objValueChangedHandler = ((DF1Events_ObjValueChangedEventHandler)(Delegate.Remove(this.objValueChangedHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowInCellEditing", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowInCellEditing = value;
             }
         }
         
-        public event DF1Events_RDblClickEventHandler RDblClick
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.rDblClickHandler = ((DF1Events_RDblClickEventHandler)(Delegate.Combine(this.rDblClickHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual TTF160.F1ShowOffOnAutoConstants ShowVScrollBar {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowVScrollBar;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.rDblClickHandler = ((DF1Events_RDblClickEventHandler)(Delegate.Remove(this.rDblClickHandler, value)));
-            }
-        }
-        
-        public event DF1Events_RClickEventHandler RClick
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.rClickHandler = ((DF1Events_RClickEventHandler)(Delegate.Combine(this.rClickHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.rClickHandler = ((DF1Events_RClickEventHandler)(Delegate.Remove(this.rClickHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowVScrollBar = value;
             }
         }
         
-        public event DF1Events_ObjDblClickEventHandler ObjDblClick
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.objDblClickHandler = ((DF1Events_ObjDblClickEventHandler)(Delegate.Combine(this.objDblClickHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowFillRange {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowFillRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowFillRange;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.objDblClickHandler = ((DF1Events_ObjDblClickEventHandler)(Delegate.Remove(this.objDblClickHandler, value)));
-            }
-        }
-        
-        public event DF1Events_ObjClickEventHandler ObjClick
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.objClickHandler = ((DF1Events_ObjClickEventHandler)(Delegate.Combine(this.objClickHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.objClickHandler = ((DF1Events_ObjClickEventHandler)(Delegate.Remove(this.objClickHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowFillRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowFillRange = value;
             }
         }
         
-        public event System.EventHandler TopLeftChanged
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.topLeftChangedHandler = ((System.EventHandler)(Delegate.Combine(this.topLeftChangedHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AllowMoveRange {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowMoveRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowMoveRange;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.topLeftChangedHandler = ((System.EventHandler)(Delegate.Remove(this.topLeftChangedHandler, value)));
-            }
-        }
-        
-        public event System.EventHandler EndRecalc
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.endRecalcHandler = ((System.EventHandler)(Delegate.Combine(this.endRecalcHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.endRecalcHandler = ((System.EventHandler)(Delegate.Remove(this.endRecalcHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowMoveRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowMoveRange = value;
             }
         }
         
-        public event System.EventHandler StartRecalc
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.startRecalcHandler = ((System.EventHandler)(Delegate.Combine(this.startRecalcHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int SelStartCol {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelStartCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelStartCol;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.startRecalcHandler = ((System.EventHandler)(Delegate.Remove(this.startRecalcHandler, value)));
-            }
-        }
-        
-        public event DF1Events_SafeEndEditEventHandler SafeEndEdit
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeEndEditHandler = ((DF1Events_SafeEndEditEventHandler)(Delegate.Combine(this.safeEndEditHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeEndEditHandler = ((DF1Events_SafeEndEditEventHandler)(Delegate.Remove(this.safeEndEditHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelStartCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelStartCol = value;
             }
         }
         
-        public event DF1Events_EndEditEventHandler EndEditEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.endEditHandler = ((DF1Events_EndEditEventHandler)(Delegate.Combine(this.endEditHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int SelStartRow {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelStartRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelStartRow;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.endEditHandler = ((DF1Events_EndEditEventHandler)(Delegate.Remove(this.endEditHandler, value)));
-            }
-        }
-        
-        public event DF1Events_SafeStartEditEventHandler SafeStartEdit
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.safeStartEditHandler = ((DF1Events_SafeStartEditEventHandler)(Delegate.Combine(this.safeStartEditHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.safeStartEditHandler = ((DF1Events_SafeStartEditEventHandler)(Delegate.Remove(this.safeStartEditHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelStartRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelStartRow = value;
             }
         }
         
-        public event DF1Events_StartEditEventHandler StartEditEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.startEditHandler = ((DF1Events_StartEditEventHandler)(Delegate.Combine(this.startEditHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int SelEndCol {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelEndCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelEndCol;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.startEditHandler = ((DF1Events_StartEditEventHandler)(Delegate.Remove(this.startEditHandler, value)));
-            }
-        }
-        
-        public event System.EventHandler SelChange
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.selChangeHandler = ((System.EventHandler)(Delegate.Combine(this.selChangeHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.selChangeHandler = ((System.EventHandler)(Delegate.Remove(this.selChangeHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelEndCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelEndCol = value;
             }
         }
         
-        public event System.EventHandler CancelEditEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.cancelEditHandler = ((System.EventHandler)(Delegate.Combine(this.cancelEditHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int SelEndRow {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelEndRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelEndRow;
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.cancelEditHandler = ((System.EventHandler)(Delegate.Remove(this.cancelEditHandler, value)));
-            }
-        }
-        
-        public event DF1Events_DblClickEventHandler DblClick
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.dblClickHandler = ((DF1Events_DblClickEventHandler)(Delegate.Combine(this.dblClickHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.dblClickHandler = ((DF1Events_DblClickEventHandler)(Delegate.Remove(this.dblClickHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelEndRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelEndRow = value;
             }
         }
         
-        public event DF1Events_ClickEventHandler ClickEvent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.clickHandler = ((DF1Events_ClickEventHandler)(Delegate.Combine(this.clickHandler, value)));
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
+        public virtual System.Drawing.Color ExtraColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtraColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.ExtraColor);
             }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.clickHandler = ((DF1Events_ClickEventHandler)(Delegate.Remove(this.clickHandler, value)));
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtraColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ExtraColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
-        #endregion
         
-        public virtual void SetPageSetup(F1PageSetup pageSetup)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("SetPageSetup", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string FileName {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FileName;
             }
-            this.ocx.SetPageSetup(pageSetup);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FileName = value;
+            }
         }
         
-        public virtual F1PageSetup GetPageSetup()
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("GetPageSetup", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool AutoRecalc {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoRecalc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AutoRecalc;
             }
-            return this.ocx.GetPageSetup();
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoRecalc", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AutoRecalc = value;
+            }
         }
         
-        public virtual F1PageSetup CreateNewPageSetup()
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("CreateNewPageSetup", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool PrintGridLines {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGridLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintGridLines;
             }
-            return this.ocx.CreateNewPageSetup();
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGridLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintGridLines = value;
+            }
         }
         
-        public virtual void FilePageSetupDlgEx(int pages)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("FilePageSetupDlgEx", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool PrintRowHeading {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintRowHeading", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintRowHeading;
             }
-            this.ocx.FilePageSetupDlgEx(pages);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintRowHeading", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintRowHeading = value;
+            }
         }
         
-        public virtual void SetDevNames(string driverName, string deviceName, string port)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("SetDevNames", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool PrintHCenter {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintHCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintHCenter;
             }
-            this.ocx.SetDevNames(driverName, deviceName, port);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintHCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintHCenter = value;
+            }
         }
         
-        public virtual F1FindReplaceInfo DefineSearch(string findWhat, int nSheet, int nRow1, int nCol1, int nRow2, int nCol2, short flags)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("DefineSearch", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool PrintVCenter {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintVCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintVCenter;
             }
-            return this.ocx.DefineSearch(findWhat, nSheet, nRow1, nCol1, nRow2, nCol2, flags);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintVCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintVCenter = value;
+            }
         }
         
-        public virtual string ErrorNumberToText(int sSError)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("ErrorNumberToText", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool PrintLeftToRight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintLeftToRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintLeftToRight;
             }
-            return this.ocx.ErrorNumberToText(sSError);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintLeftToRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintLeftToRight = value;
+            }
         }
         
-        public virtual void SetCellFormat(F1CellFormat cellFormat)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("SetCellFormat", ActiveXInvokeKind.MethodInvoke);
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string PrintHeader {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintHeader", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintHeader;
             }
-            this.ocx.SetCellFormat(cellFormat);
-        }
-        
-        public virtual F1CellFormat GetCellFormat()
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("GetCellFormat", ActiveXInvokeKind.MethodInvoke);
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintHeader", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintHeader = value;
             }
-            return this.ocx.GetCellFormat();
-        }
-        
-        public virtual F1CellFormat CreateNewCellFormat()
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("CreateNewCellFormat", ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.CreateNewCellFormat();
-        }
-        
-        public virtual void SetDefaultFontEx(string name, F1CharSetConstants charSet, short nSize)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("SetDefaultFontEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.SetDefaultFontEx(name, charSet, nSize);
-        }
-        
-        public virtual void GetDefaultFontEx(out string pBuf, out F1CharSetConstants pCharSet, out short pSize)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("GetDefaultFontEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.GetDefaultFontEx(out pBuf, out pCharSet, out pSize);
-        }
-        
-        public virtual void SetFontEx(string pName, F1CharSetConstants charSet, short nSize, bool bBold, bool bItalic, bool bUnderline, bool bStrikeout, uint crColor, bool bOutline, bool bShadow)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("SetFontEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.SetFontEx(pName, charSet, nSize, bBold, bItalic, bUnderline, bStrikeout, crColor, bOutline, bShadow);
-        }
-        
-        public virtual void GetFontEx(out string pName, out F1CharSetConstants pCharSet, out short pSize, out bool pBold, out bool pItalic, out bool pUnderline, out bool pStrikeout, out int pcrColor, out bool pOutline, out bool pShadow)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("GetFontEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.GetFontEx(out pName, out pCharSet, out pSize, out pBold, out pItalic, out pUnderline, out pStrikeout, out pcrColor, out pOutline, out pShadow);
-        }
-        
-        public virtual void WriteRangeEx(int nSheet, int nRow1, int nCol1, int nRow2, int nCol2, string pPathName, F1FileTypeConstants fileType)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("WriteRangeEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.WriteRangeEx(nSheet, nRow1, nCol1, nRow2, nCol2, pPathName, fileType);
-        }
-        
-        public virtual void WriteEx(string pathName, F1FileTypeConstants fileType)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("WriteEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.WriteEx(pathName, fileType);
-        }
-        
-        public virtual F1Rect RangeToPixelsEx(int nRow1, int nCol1, int nRow2, int nCol2)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("RangeToPixelsEx", ActiveXInvokeKind.MethodInvoke);
-            }
-            return this.ocx.RangeToPixelsEx(nRow1, nCol1, nRow2, nCol2);
-        }
-        
-        public virtual void GetNextNumberFormat(F1NumberFormat pNumberFormat)
-        {
-            if ((this.ocx == null))
-            {
-                throw new InvalidActiveXStateException("GetNextNumberFormat", ActiveXInvokeKind.MethodInvoke);
-            }
-            this.ocx.GetNextNumberFormat(pNumberFormat);
         }
     }
 }
