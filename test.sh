@@ -7,7 +7,7 @@ cd "$(dirname "$0")"
 dotnet build nwgl.slnx -v q -nologo
 PORT=${TEST_PORT:-8090}
 export NWGL_SITE=$(mktemp -d)/site NWGL_URL=http://127.0.0.1:$PORT/
-cp -r nwgl "$NWGL_SITE"
+cp -r nwgl/src "$NWGL_SITE"
 rm -rf "$NWGL_SITE/App_Data/nwgl.Mdb" "$NWGL_SITE/Upload"
 PORT=$PORT SITE=$NWGL_SITE bash nwgl/start.sh > "$NWGL_SITE/../site.log" 2>&1 &
 SITE_PID=$!

@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Starts the site: Mono's ASP.NET (fastcgi-mono-server4) behind nginx on 127.0.0.1:PORT.
-# Settings: PORT (default 8080); SITE, the folder of the pages (default the folder of this file).
+# Settings: PORT (default 8080); SITE, the folder of the pages (default src/ beside this file).
 # Build first (dotnet build at the root). Stops both on Ctrl-C or TERM.
 set -e
 PORT=${PORT:-8080}
-SITE=$(cd "${SITE:-$(dirname "$0")}" && pwd)
+SITE=$(cd "${SITE:-$(dirname "$0")/src}" && pwd)
 RUN=$(mktemp -d)
 cd "$SITE"
 mkdir -p App_Data Upload
