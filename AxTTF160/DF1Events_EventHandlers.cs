@@ -67,9 +67,6 @@ namespace AxTTF160 {
     
     public delegate void DF1Events_StartEditEventHandler(object sender, DF1Events_StartEditEvent e);
     
-    /// <summary>
-    /// This closes the list of events.
-    /// </summary>
     public delegate void DF1Events_ValidationFailedEventHandler(object sender, DF1Events_ValidationFailedEvent e);
 }
 #pragma warning restore 1591
